@@ -1,0 +1,44 @@
+namespace Miveren.SpanishHelper.Configurator {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Miveren.Globals.Configurator.DataTypes/2011/03")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ValidationGrp {
+        
+        private int groupIDField;
+        
+        private string groupNameField;
+        
+        private System.DateTime wasChangedField;
+        
+        public int GroupID {
+            get {
+                return this.groupIDField;
+            }
+            set {
+                this.groupIDField = value;
+            }
+        }
+        
+        public string GroupName {
+            get {
+                return this.groupNameField;
+            }
+            set {
+                this.groupNameField = value;
+            }
+        }
+        
+        public System.DateTime WasChanged {
+            get {
+                return this.wasChangedField;
+            }
+            set {
+                this.wasChangedField = value;
+            }
+        }
+    }
+}

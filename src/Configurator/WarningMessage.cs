@@ -1,0 +1,44 @@
+namespace Miveren.SpanishHelper.Configurator {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Miveren.Globals.Configurator.DataTypes/2011/03")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class WarningMessage {
+        
+        private int warningMessageIDField;
+        
+        private string warningMessageTextField;
+        
+        private System.DateTime waschangedField;
+        
+        public int WarningMessageID {
+            get {
+                return this.warningMessageIDField;
+            }
+            set {
+                this.warningMessageIDField = value;
+            }
+        }
+        
+        public string WarningMessageText {
+            get {
+                return this.warningMessageTextField;
+            }
+            set {
+                this.warningMessageTextField = value;
+            }
+        }
+        
+        public System.DateTime Waschanged {
+            get {
+                return this.waschangedField;
+            }
+            set {
+                this.waschangedField = value;
+            }
+        }
+    }
+}
