@@ -35,7 +35,6 @@ namespace ConfiguratorService
                 XElement answer;
                 try
                 {
-                    context.Response.StatusCode = 200;
                     answer = this.Answer(context.Request);
                 }
                 catch (Exception ex)
