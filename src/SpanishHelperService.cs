@@ -7,6 +7,7 @@ namespace Miveren.SpanishHelper
     using System.Data;
     using System.Data.SqlClient;
     using System.Diagnostics;
+    using System.Linq;
     using System.ServiceProcess;
     using System.Timers;
     using Miveren.SpanishHelper.Configurator;
@@ -125,6 +126,7 @@ namespace Miveren.SpanishHelper
                             else
                             {
                                 EventLog.WriteEntry("Failed To delete records For puniquecode " + dRow["Puniquecode"].ToString());
+                                continue;
                             }
                         }
 
@@ -144,41 +146,40 @@ namespace Miveren.SpanishHelper
 
                         // Yet another worst case when email address does not match. So comparing email addresses for both config.
                         ProductManager pm = new ProductManager();
-                        DeliveryConfig[] dcetid = pm.GetProductDeliveryConfigurations(Convert.ToInt32(dRow["ProfileId"].ToString()), ActivityCode.ETradeOnly);
-                        DeliveryConfig[] dcld = pm.GetProductDeliveryConfigurations(Convert.ToInt32(dRow["ProfileId"].ToString()), ActivityCode.LeadsOnly);
+                        DeliveryConfig[] dcetid = pm.GetProductDeliveryConfigurations(Convert.ToInt32(dRow["ProfileId"].ToString()), ActivityCode.ETradeOnly).OrderBy(c => c.DeliveryAddress).ToArray();
+                        DeliveryConfig[] dcld = pm.GetProductDeliveryConfigurations(Convert.ToInt32(dRow["ProfileId"].ToString()), ActivityCode.LeadsOnly).OrderBy(c => c.DeliveryAddress).ToArray();
 
-                        // Tracks the profile already rebuilt so the nested loop rebuilds it only
-                        // once. Because it starts at 0, a trade-in record whose profile id is 0
-                        // never triggers a rebuild.
+                        // Both sets are sorted by address, so each trade-in record is compared with
+                        // the lead record in its place. Tracks the profile already rebuilt so the
+                        // loop rebuilds it only once. Because it starts at 0, a trade-in record whose
+                        // profile id is 0 never triggers a rebuild.
                         int matchedProfileId = 0;
-                        foreach (DeliveryConfig etidRow in dcetid)
+                        foreach (var (etidRow, ldRow) in dcetid.Zip(dcld, (etid, ld) => (etid, ld)))
                         {
-                            foreach (DeliveryConfig ldRow in dcld)
+                            if (etidRow.DeliveryAddress != ldRow.DeliveryAddress && matchedProfileId != etidRow.Profileid)
                             {
-                                if (etidRow.DeliveryAddress != ldRow.DeliveryAddress && matchedProfileId != etidRow.Profileid)
+                                matchedProfileId = etidRow.Profileid;
+                                EventLog.WriteEntry("Email address does not match for " + dRow["Puniquecode"].ToString());
+
+                                // Delete and Add again.
+                                if (this.DeleteETradeInDeliveryConfigRecords(dRow["Puniquecode"].ToString(), Convert.ToInt32(dRow["ProfileId"].ToString())))
                                 {
-                                    matchedProfileId = etidRow.Profileid;
-                                    EventLog.WriteEntry("Email address does not match for " + dRow["Puniquecode"].ToString());
+                                    EventLog.WriteEntry("Records Deleted For puniquecode " + dRow["Puniquecode"].ToString());
+                                }
+                                else
+                                {
+                                    EventLog.WriteEntry("Failed To delete records For puniquecode " + dRow["Puniquecode"].ToString());
+                                    continue;
+                                }
 
-                                    // Delete and Add again.
-                                    if (this.DeleteETradeInDeliveryConfigRecords(dRow["Puniquecode"].ToString(), Convert.ToInt32(dRow["ProfileId"].ToString())))
-                                    {
-                                        EventLog.WriteEntry("Records Deleted For puniquecode " + dRow["Puniquecode"].ToString());
-                                    }
-                                    else
-                                    {
-                                        EventLog.WriteEntry("Failed To delete records For puniquecode " + dRow["Puniquecode"].ToString());
-                                    }
-
-                                    // Now create records.
-                                    if (this.CreateETradeInDeliveryConfigRecords(dRow["Puniquecode"].ToString(), Convert.ToInt32(dRow["ProfileId"].ToString())))
-                                    {
-                                        EventLog.WriteEntry("Records added succesfully for " + dRow["Puniquecode"].ToString());
-                                    }
-                                    else
-                                    {
-                                        EventLog.WriteEntry("Failed to add Records " + dRow["Puniquecode"].ToString());
-                                    }
+                                // Now create records.
+                                if (this.CreateETradeInDeliveryConfigRecords(dRow["Puniquecode"].ToString(), Convert.ToInt32(dRow["ProfileId"].ToString())))
+                                {
+                                    EventLog.WriteEntry("Records added succesfully for " + dRow["Puniquecode"].ToString());
+                                }
+                                else
+                                {
+                                    EventLog.WriteEntry("Failed to add Records " + dRow["Puniquecode"].ToString());
                                 }
                             }
                         }

@@ -61,7 +61,9 @@ namespace Miveren.SpanishHelper.Tests
                 "  <DeliveryConfig WebType='2' ConfigID='7' DeliveryAddress='old@d3' VehicletypeID='2' /></Dealer>" +
                 "<Dealer Puniquecode='D4' ProfileId='4' ChangedDaysAgo='1'>" +
                 "  <DeliveryConfig WebType='1' ConfigID='8' DeliveryAddress='a@d4' />" +
-                "  <DeliveryConfig WebType='2' ConfigID='9' DeliveryAddress='a@d4' /></Dealer>");
+                "  <DeliveryConfig WebType='1' ConfigID='9' DeliveryAddress='b@d4' />" +
+                "  <DeliveryConfig WebType='2' ConfigID='10' DeliveryAddress='b@d4' />" +
+                "  <DeliveryConfig WebType='2' ConfigID='11' DeliveryAddress='a@d4' /></Dealer>");
 
             this.service.Start();
             this.service.tmrSpanishHelper.Stop();
@@ -70,10 +72,10 @@ namespace Miveren.SpanishHelper.Tests
             {
                 DeliveryConfig[] tradeIn = Configs(profileId, ActivityCode.ETradeOnly);
                 Assert.Equal(Copies(Configs(profileId, ActivityCode.LeadsOnly)), Copies(tradeIn));
-                Assert.All(tradeIn, c => Assert.True(c.ConfigID > 9, "a new ConfigID"));
+                Assert.All(tradeIn, c => Assert.True(c.ConfigID > 11, "a new ConfigID"));
             }
 
-            Assert.Equal(new[] { 9 }, Configs(4, ActivityCode.ETradeOnly).Select(c => c.ConfigID));
+            Assert.Equal(new[] { 10, 11 }, Configs(4, ActivityCode.ETradeOnly).Select(c => c.ConfigID));
             string[] entries = this.Entries();
             Assert.Contains("Number Of Dealers With Discrepancy is 4", entries);
             Assert.Contains("Records Deleted For puniquecode D1", entries);
