@@ -45,7 +45,7 @@ namespace Miveren.SpanishHelper
 
         /// <summary>
         /// The timer starts enabled at five minutes, so that interval applies until OnStart
-        /// replaces it.
+        /// replaces it, and after a failed first run.
         /// </summary>
         private void InitializeComponent()
         {
@@ -66,6 +66,8 @@ namespace Miveren.SpanishHelper
         {
             // Entries go to the source and log set in the constructor.
             EventLog.WriteEntry("In OnStart");
+            // No timer run while the first one lasts.
+            tmrSpanishHelper.Stop();
 
             try
             {
@@ -84,6 +86,7 @@ namespace Miveren.SpanishHelper
             catch(Exception ex)
             {
                 EventLog.WriteEntry(ex.Message);
+                tmrSpanishHelper.Start();
             }
         }
 
@@ -226,8 +229,9 @@ namespace Miveren.SpanishHelper
                 pm.SaveProductDeliveryConfigurations(dc, ActivityCode.ETradeOnly);
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                EventLog.WriteEntry(ex.Message);
                 return false;
             }
         }
@@ -246,20 +250,28 @@ namespace Miveren.SpanishHelper
                 pm.RemoveProductDeliveryConfigurations(dc, ActivityCode.ETradeOnly);
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                EventLog.WriteEntry(ex.Message);
                 return false;
             }
         }
 
         /// <summary>
         /// Runs on a thread-pool thread; System.Timers.Timer on .NET Framework suppresses
-        /// exceptions raised here, so a failed run leaves no log entry.
+        /// exceptions raised here, so a failed run logs its message itself.
         /// </summary>
         private void tmrSpanishHelper_Elapsed(object sender, ElapsedEventArgs e)
         {
             EventLog.WriteEntry("Inside timer elapsed.");
-            this.ProcessDeliveryCofig();
+            try
+            {
+                this.ProcessDeliveryCofig();
+            }
+            catch (Exception ex)
+            {
+                EventLog.WriteEntry(ex.Message);
+            }
         }
     }
 }

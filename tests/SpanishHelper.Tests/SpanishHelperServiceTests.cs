@@ -98,15 +98,24 @@ namespace Miveren.SpanishHelper.Tests
             leads[0].DeliveryAddress = "b@d1";
             new ProductManager().SaveProductDeliveryConfigurations(leads, ActivityCode.LeadsOnly);
 
-            Stopwatch waited = Stopwatch.StartNew();
-            while (!this.Entries().Contains("Records added succesfully for D1") && waited.Elapsed < TimeSpan.FromSeconds(30))
-            {
-                Thread.Sleep(200);
-            }
+            WaitUntil(() => this.Entries().Contains("Records added succesfully for D1"));
 
             this.service.tmrSpanishHelper.Stop();
             Assert.Contains("Inside timer elapsed.", this.Entries());
             Assert.Equal(new[] { "b@d1" }, Configs(1, ActivityCode.ETradeOnly).Select(c => c.DeliveryAddress));
+
+            // A later run that cannot reach the database logs the message.
+            this.standIn.Kill();
+            this.standIn.WaitForExit();
+            this.standIn = null;
+            string message = Assert.ThrowsAny<SqlException>(() => new SqlConnection(Settings.Default.ConnectionString).Open()).Message;
+            int before = this.Entries().Length;
+            this.service.tmrSpanishHelper.AutoReset = false;
+            this.service.tmrSpanishHelper.Start();
+            WaitUntil(() => this.Entries().Length > before + 1);
+
+            Assert.Equal("Inside timer elapsed.", this.Entries()[before]);
+            Assert.StartsWith(message.Split('\n')[0], this.Entries().ElementAtOrDefault(before + 1));
         }
 
         [Fact]
@@ -139,6 +148,15 @@ namespace Miveren.SpanishHelper.Tests
             foreach (SettingElement setting in TestSettings.Settings)
             {
                 settings[setting.Name] = Convert.ChangeType(setting.Value.ValueXml.InnerText, settings.Properties[setting.Name].PropertyType);
+            }
+        }
+
+        private static void WaitUntil(Func<bool> done)
+        {
+            Stopwatch waited = Stopwatch.StartNew();
+            while (!done() && waited.Elapsed < TimeSpan.FromSeconds(30))
+            {
+                Thread.Sleep(200);
             }
         }
 
