@@ -73,7 +73,7 @@ namespace Miveren.SpanishHelper
             {
                 EventLog.WriteEntry("Calling ProcessDeliveryConfig first time on start");
                 // Runs once at startup so dealers are synced without waiting for the first tick.
-                this.ProcessDeliveryCofig();
+                this.ProcessDeliveryConfig();
 
                 // The result is in milliseconds; with TimerInterval 1000 and four runs a day, 3600
                 // * 1000 * 24 / 4 = 21,600,000 ms, which is six hours. A zero run count gives
@@ -101,7 +101,7 @@ namespace Miveren.SpanishHelper
         /// records being inserted for LeadDistribution. If these does not match for a dealer, we update it with the 
         /// ETradeIn Delivery COnfig records based on actual LeadDistribution.
         /// </summary>
-        private void ProcessDeliveryCofig()
+        private void ProcessDeliveryConfig()
         {
             List<DealerProfile> dealerProfile = new List<DealerProfile>();
             DataSet ds = this.GetDealerProfiles();
@@ -266,7 +266,7 @@ namespace Miveren.SpanishHelper
             EventLog.WriteEntry("Inside timer elapsed.");
             try
             {
-                this.ProcessDeliveryCofig();
+                this.ProcessDeliveryConfig();
             }
             catch (Exception ex)
             {
