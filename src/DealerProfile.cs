@@ -9,7 +9,7 @@ namespace Miveren.SpanishHelper
         private int _profileid;
         private string _dealerKeyId;
 
-        public int ProfilieID
+        public int ProfileID
         {
             get
             {
