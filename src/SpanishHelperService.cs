@@ -53,7 +53,7 @@ namespace Miveren.SpanishHelper
             this.tmrSpanishHelper = new System.Timers.Timer();
             this.eventLog1.BeginInit();
             this.tmrSpanishHelper.BeginInit();
-            // tmr
+            // tmrSpanishHelper
             this.tmrSpanishHelper.Enabled = true;
             this.tmrSpanishHelper.Interval = 300000.0;
             this.tmrSpanishHelper.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrSpanishHelper_Elapsed);
@@ -204,7 +204,7 @@ namespace Miveren.SpanishHelper
             SqlConnection cn = new SqlConnection(MySettings.ConnectionString);
             SqlParameter[] sp = new SqlParameter[1];
             sp[0] = new SqlParameter("@DaysToGoBack", SqlDbType.BigInt);
-            sp[0].Value = Convert.ToInt32(MySettings.DaysToGoBack.ToString());
+            sp[0].Value = MySettings.DaysToGoBack;
             return SqlHelper.ExecuteDataset(cn, CommandType.StoredProcedure, "stp_GetDealersForDealerConfigSync", sp);
         }
 
